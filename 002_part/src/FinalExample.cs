@@ -11,6 +11,6 @@ public class FinalExample {
       #endif
 
       lines = new string[]{"Csc.exe is cool"};
-      System.Console.WriteLine(lines[1]);
+      System.Console.WriteLine(lines[0]);
    }
 }
