@@ -1,0 +1,31 @@
+O = out
+vpath %.cs example test
+$(shell mkdir -p $O)
+
+all: $O/AirVehicles.dll $O/Client.exe $O/FinalExample.exe $O/ResApp.exe
+
+$O/AirVehicles.dll: 001_AirVehicles/src/UFO.cs 004_AirVehicles/src/Helicopter.cs
+	mcs -t:library -r:System.Windows.Forms -out:$@ $^
+
+$O/%.exe: %.cs $O/AirVehicles.dll
+	mcs -r:$O/AirVehicles.dll -r:System.Windows.Forms -out:$@ $<
+
+$O/FinalExample.exe: 002_part/src/FinalExample.cs
+	mcs -out:$@ $<
+
+$O/FinalExampleDebug.exe: 002_part/src/FinalExample.cs
+	mcs -d:DEBUG -out:$@ $<
+
+$O/myStrings.resources: 003_part/src/myStrings.txt
+	resgen $< $@
+
+$O/ResApp.exe: 003_part/src/ResApp.cs $O/myStrings.resources
+	mcs -resource:$O/myStrings.resources,myStrings.resources -out:$@ $<
+
+test: all $O/FinalExampleDebug.exe $O/DialogTest.exe
+	test/run
+
+clean:
+	rm -rf $O
+
+.PHONY: all test clean
