@@ -4,7 +4,7 @@ $(shell mkdir -p $O)
 
 all: $O/AirVehicles.dll $O/Client.exe $O/FinalExample.exe $O/ResApp.exe
 
-$O/AirVehicles.dll: 001_AirVehicles/src/UFO.cs 004_AirVehicles/src/Helicopter.cs
+$O/AirVehicles.dll: AirVehicles/UFO.cs AirVehicles/Helicopter.cs
 	mcs -t:library -r:System.Windows.Forms -out:$@ $^
 
 $O/%.exe: %.cs $O/AirVehicles.dll
