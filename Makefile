@@ -10,10 +10,10 @@ $O/AirVehicles.dll: AirVehicles/UFO.cs AirVehicles/Helicopter.cs
 $O/%.exe: %.cs $O/AirVehicles.dll
 	mcs -r:$O/AirVehicles.dll -r:System.Windows.Forms -out:$@ $<
 
-$O/FinalExample.exe: 002_part/src/FinalExample.cs
+$O/FinalExample.exe: FinalExample/FinalExample.cs
 	mcs -out:$@ $<
 
-$O/FinalExampleDebug.exe: 002_part/src/FinalExample.cs
+$O/FinalExampleDebug.exe: FinalExample/FinalExample.cs
 	mcs -d:DEBUG -out:$@ $<
 
 $O/myStrings.resources: 003_part/src/myStrings.txt
