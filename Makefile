@@ -16,10 +16,10 @@ $O/FinalExample.exe: FinalExample/FinalExample.cs
 $O/FinalExampleDebug.exe: FinalExample/FinalExample.cs
 	mcs -d:DEBUG -out:$@ $<
 
-$O/myStrings.resources: 003_part/src/myStrings.txt
+$O/myStrings.resources: ResApp/myStrings.txt
 	resgen $< $@
 
-$O/ResApp.exe: 003_part/src/ResApp.cs $O/myStrings.resources
+$O/ResApp.exe: ResApp/ResApp.cs $O/myStrings.resources
 	mcs -resource:$O/myStrings.resources,myStrings.resources -out:$@ $<
 
 test: all $O/FinalExampleDebug.exe $O/DialogTest.exe
